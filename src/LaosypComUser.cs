@@ -1,0 +1,7 @@
+namespace Obsalin
+{
+    public class LaosypComUser
+    {
+        public LaosypComUserData data { get; set; }
+    }
+}
