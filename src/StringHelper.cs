@@ -1,0 +1,38 @@
+using System;
+using System.Security.Cryptography;
+using System.Text;
+
+namespace Obsalin
+{
+    public static class StringHelper
+    {
+        /// <summary>
+        /// The text between the first start and the next end after it; "" when either is missing.
+        /// </summary>
+        public static string GetBetween(string text, string start, string end)
+        {
+            int from = text.IndexOf(start, StringComparison.Ordinal);
+            if (from < 0) return "";
+            from += start.Length;
+            int to = text.IndexOf(end, from, StringComparison.Ordinal);
+            return to < 0 ? "" : text.Substring(from, to - from);
+        }
+
+        /// <summary>
+        /// The stored password: Base64 text decrypted (PKCS#1 v1.5) with the RSA key kept in the
+        /// key container named key, read as UTF-8.
+        /// </summary>
+        public static string DecryptRSA(this string text, string key)
+        {
+            using (var rsa = new RSACryptoServiceProvider(new CspParameters { KeyContainerName = key }))
+            {
+                return Encoding.UTF8.GetString(rsa.Decrypt(Convert.FromBase64String(text), false));
+            }
+        }
+
+        public static string[] Split(this string text, string separator, StringSplitOptions options)
+        {
+            return text.Split(new[] { separator }, options);
+        }
+    }
+}
