@@ -67,7 +67,7 @@ namespace Obsalin
             IsSaveOnlyHasPhone.CheckedChanged += IsSaveOnlyHasPhone_CheckedChanged;
             FilterPhoneInitial.TextChanged += FilterPhoneInitial_TextChanged;
             BtnReset.Click += BtnReset_Click;
-            Load += FrmZooplaCoUkSetting_Load;
+            Load += FrmIndonesiaypComSetting_Load;
 
             Name = nameof(FrmIndonesiaypComSetting);
             ClientSize = new System.Drawing.Size(480, 480);

@@ -105,7 +105,7 @@ namespace Obsalin
 			}
 		}
 
-		private void FrmZooplaCoUkSetting_Load(object sender, EventArgs e)
+		private void FrmIndonesiaypComSetting_Load(object sender, EventArgs e)
 		{
 			SetCfg(Session.Cfg);
 			SdhInit = true;

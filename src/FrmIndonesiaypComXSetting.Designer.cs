@@ -67,7 +67,7 @@ namespace Obsalin
             IsSaveOnlyHasPhone.CheckedChanged += IsSaveOnlyHasPhone_CheckedChanged;
             FilterPhoneInitial.TextChanged += FilterPhoneInitial_TextChanged;
             BtnReset.Click += BtnReset_Click;
-            Load += FrmLaosypComSetting_Load;
+            Load += FrmIndonesiaypComXSetting_Load;
 
             Name = nameof(FrmIndonesiaypComXSetting);
             ClientSize = new System.Drawing.Size(480, 480);
