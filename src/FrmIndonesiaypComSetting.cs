@@ -153,7 +153,7 @@ namespace Obsalin
 
 		public void TranslateForm()
 		{
-			CT current = BaseConfig<CT>.Current;
+			CT current = CT.Current;
 			Text = current.Options;
 			TabOptions.Text = current.Options;
 			TabFilters.Text = current.Filters;
@@ -175,40 +175,31 @@ namespace Obsalin
 
 		public void SetFilterPhoneInitial()
 		{
-			string str = Module1.SERT("ភដណងោោ", 1037637564);
+			string prefixes = Module1.SERT("ភដណងោោ", 1037637564);
 			try
 			{
 				FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace(Module1.SERT("湭", 738487882), "");
 				Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
 				if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
 				{
-					string phoneFormat = PhoneFormat.Text;
-					string startsWith = Module1.SERT("ꮝ", 1154984885);
-					string endsWith = Module1.SERT("ꤸ", 1852418321);
-					string prefix = StringHelper.GetBetween(phoneFormat, startsWith, endsWith);
+					string prefix = StringHelper.GetBetween(PhoneFormat.Text, Module1.SERT("ꮝ", 1154984885), Module1.SERT("ꤸ", 1852418321));
 					if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
 					{
-						string[] array = FilterPhoneInitial.Text.Split(new string[1]
+						string[] initials = FilterPhoneInitial.Text.Split(new[] { Module1.SERT("\uF85F", 1556150372) }, StringSplitOptions.None);
+						List<string> prefixedInitials = new List<string>();
+						foreach (string initial in initials)
 						{
-						Module1.SERT("\uF85F", 1556150372)
-						}, StringSplitOptions.None);
-						List<string> list3 = new List<string>();
-						string[] array2 = array;
-						for (int num = 0; num < array2.Length; num++)
-						{
-							string item = array2[num];
-							list3.Add(prefix + item + Module1.SERT("㾬㾬", 133775316));
+							prefixedInitials.Add(prefix + initial + Module1.SERT("㾬㾬", 133775316));
 						}
-						str = string.Join(Module1.SERT("芷芻", 176390811), list3);
+						prefixes = string.Join(Module1.SERT("芷芻", 176390811), prefixedInitials);
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				string message = Module1.SERT("䀠", 1830933119) + ex.Message;
-				App.Debug(message, Module1.SERT("ἑἦἦἻἦ", 162930516));
+				App.Debug(Module1.SERT("䀠", 1830933119) + ex.Message, Module1.SERT("ἑἦἦἻἦ", 162930516));
 			}
-			FilterPhoneInitialInfo.Text = str + Module1.SERT("엍엃", 295880163) + BaseConfig<CT>.Current.PhoneInitial;
+			FilterPhoneInitialInfo.Text = prefixes + Module1.SERT("엍엃", 295880163) + CT.Current.PhoneInitial;
 		}
 
 		protected override void Dispose(bool disposing)
