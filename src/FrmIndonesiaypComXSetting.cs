@@ -137,26 +137,26 @@ namespace Obsalin
 
         public void SetFilterPhoneInitial()
         {
-            string prefix = "";
+            string prefixes = "";
 
             try
             {
                 this.FilterPhoneInitial.Text = this.FilterPhoneInitial.Text.Replace(" ", ""); Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
-                    var betweenPhoneFormat = StringHelper.GetBetween(PhoneFormat.Text, "{", "}");
+                    var prefix = StringHelper.GetBetween(PhoneFormat.Text, "{", "}");
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        var fpis = FilterPhoneInitial.Text.Split(",", StringSplitOptions.None);
-                        var fpiTexts = new List<string>();
-                        foreach (var fpi in fpis) fpiTexts.Add(betweenPhoneFormat + fpi + ",");
-                        prefix = string.Join("", fpiTexts);
+                        var initials = FilterPhoneInitial.Text.Split(",", StringSplitOptions.None);
+                        var prefixedInitials = new List<string>();
+                        foreach (var initial in initials) prefixedInitials.Add(prefix + initial + ",");
+                        prefixes = string.Join("", prefixedInitials);
                     }
                 }
             }
             catch (Exception ex) { App.Debug("Prefix yg difilter error msg: " + ex.Message, "ERROR_LOG.txt"); }
 
-            FilterPhoneInitialInfo.Text = $"{prefix} {CT.Current.PhoneInitial}";
+            FilterPhoneInitialInfo.Text = $"{prefixes} {CT.Current.PhoneInitial}";
         }
 
         protected override void Dispose(bool disposing)
